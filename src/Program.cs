@@ -11,7 +11,7 @@ namespace Zadatak11
             int broj_ocjena = ReadInt("Unesite broj ocjena:");
             // A negative count throws here. Zero gives an empty array.
             int[] ocjene = new int[broj_ocjena];
-            InsertGades(ocjene);
+            InsertGrades(ocjene);
             PrintScore(ime, prezime, ocjene);
 
         }
@@ -33,7 +33,7 @@ namespace Zadatak11
             // 9/2 = 4.5. With zero grades this is 0/0 and prints NaN.
             Console.WriteLine($"Prosjecna ocjena ucenika {ime} {prezime} je {bodovi/ocjene.Length}");
         }
-        static void InsertGades(int[] ocjene)
+        static void InsertGrades(int[] ocjene)
         {
             for (int i = 0; i < ocjene.Length; i++)
                 ocjene[i] = ReadIntInRange($"Umetnite {i + 1} ocjenu: ", 1,5);
